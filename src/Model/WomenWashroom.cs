@@ -1,0 +1,10 @@
+namespace WashroomStategy.Model
+{
+    /// <summary>
+    /// Carries no behaviour; only its name distinguishes it.
+    /// </summary>
+    public class WomenWashroom : IWashroom
+    {
+        public string Name { get ; set ; }
+    }
+}
