@@ -45,8 +45,8 @@ namespace WashroomStategy.Controllers
             // other value adds nothing to the list.
             if (people2.Gender=="Man")
             {
-                MenWashroomStrategy thirdWashroomStrategy = new MenWashroomStrategy();
-                var washroom = thirdWashroomStrategy.GetWashroom();
+                MenWashroomStrategy menWashroomStrategy = new MenWashroomStrategy();
+                var washroom = menWashroomStrategy.GetWashroom();
                 people2.Goto(washroom);
                 list.Add($"{people2.Name} go to {washroom.Name}");
             }
